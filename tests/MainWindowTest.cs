@@ -23,9 +23,9 @@ namespace test
 			Application.Init ();
 			dir = Path.Combine (Path.GetTempPath (), "gmount-test-" + Guid.NewGuid ());
 			string odd = Path.Combine (dir, "a b'c\"d$e`f");
-			Directory.CreateDirectory (Path.Combine (odd, "mnt"));
 			image = Path.Combine (odd, "x.iso");
 			folder = Path.Combine (odd, "mnt");
+			Directory.CreateDirectory (folder);
 			File.WriteAllText (image, "");
 			record = Path.Combine (dir, "record");
 			string gksudo = Path.Combine (dir, "gksudo");
