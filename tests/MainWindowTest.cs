@@ -21,7 +21,7 @@ namespace test
 		public void Init ()
 		{
 			Application.Init ();
-			dir = Path.Combine (Path.GetTempPath (), "gmount-test-" + Guid.NewGuid ());
+			dir = Path.Combine (Path.GetTempPath (), "mainwindow-test-" + Guid.NewGuid ());
 			string odd = Path.Combine (dir, "a b'c\"d$e`f");
 			image = Path.Combine (odd, "x.iso");
 			folder = Path.Combine (odd, "mnt");
