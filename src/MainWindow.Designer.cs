@@ -86,27 +86,27 @@ public partial class MainWindow: Gtk.Window
 		w2.Expand = false;
 		w2.Fill = false;
 		// Container child vbox1.Gtk.Box+BoxChild
-		this.table1 = new Gtk.Table (((uint)(3)), ((uint)(3)), false);
+		this.table1 = new Gtk.Table (3, 3, false);
 		this.table1.Name = "table1";
-		this.table1.RowSpacing = ((uint)(6));
-		this.table1.ColumnSpacing = ((uint)(6));
+		this.table1.RowSpacing = 6;
+		this.table1.ColumnSpacing = 6;
 		// Container child table1.Gtk.Table+TableChild
 		this.filechooserbutton2 = new Gtk.FileChooserButton (Mono.Unix.Catalog.GetString ("Выберите файл"), Gtk.FileChooserAction.SelectFolder);
 		this.filechooserbutton2.Name = "filechooserbutton2";
 		this.table1.Add (this.filechooserbutton2);
 		Gtk.Table.TableChild w3 = ((Gtk.Table.TableChild)(this.table1 [this.filechooserbutton2]));
-		w3.LeftAttach = ((uint)(1));
-		w3.RightAttach = ((uint)(2));
+		w3.LeftAttach = 1;
+		w3.RightAttach = 2;
 		w3.YOptions = Gtk.AttachOptions.Fill;
 		// Container child table1.Gtk.Table+TableChild
 		this.filechooserbutton3 = new Gtk.FileChooserButton (Mono.Unix.Catalog.GetString ("Выберите файл"), Gtk.FileChooserAction.Open);
 		this.filechooserbutton3.Name = "filechooserbutton3";
 		this.table1.Add (this.filechooserbutton3);
 		Gtk.Table.TableChild w4 = ((Gtk.Table.TableChild)(this.table1 [this.filechooserbutton3]));
-		w4.TopAttach = ((uint)(1));
-		w4.BottomAttach = ((uint)(2));
-		w4.LeftAttach = ((uint)(1));
-		w4.RightAttach = ((uint)(2));
+		w4.TopAttach = 1;
+		w4.BottomAttach = 2;
+		w4.LeftAttach = 1;
+		w4.RightAttach = 2;
 		w4.YOptions = Gtk.AttachOptions.Fill;
 		// Container child table1.Gtk.Table+TableChild
 		this.hbox1 = new Gtk.HBox ();
@@ -147,10 +147,10 @@ public partial class MainWindow: Gtk.Window
 		// The button row sits in row 2, column 1, under the two choosers.
 		this.table1.Add (this.hbox1);
 		Gtk.Table.TableChild w8 = ((Gtk.Table.TableChild)(this.table1 [this.hbox1]));
-		w8.TopAttach = ((uint)(2));
-		w8.BottomAttach = ((uint)(3));
-		w8.LeftAttach = ((uint)(1));
-		w8.RightAttach = ((uint)(2));
+		w8.TopAttach = 2;
+		w8.BottomAttach = 3;
+		w8.LeftAttach = 1;
+		w8.RightAttach = 2;
 		w8.YOptions = Gtk.AttachOptions.Fill;
 		// Container child table1.Gtk.Table+TableChild
 		this.label1 = new Gtk.Label ();
@@ -166,8 +166,8 @@ public partial class MainWindow: Gtk.Window
 		this.label2.LabelProp = Mono.Unix.Catalog.GetString ("Image");
 		this.table1.Add (this.label2);
 		Gtk.Table.TableChild w10 = ((Gtk.Table.TableChild)(this.table1 [this.label2]));
-		w10.TopAttach = ((uint)(1));
-		w10.BottomAttach = ((uint)(2));
+		w10.TopAttach = 1;
+		w10.BottomAttach = 2;
 		w10.XOptions = Gtk.AttachOptions.Fill;
 		w10.YOptions = Gtk.AttachOptions.Fill;
 		this.vbox1.Add (this.table1);
